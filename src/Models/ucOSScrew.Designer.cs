@@ -782,6 +782,25 @@ namespace CaltaNix.Models
             this.OSScrewS13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.OSScrewS13.FormattingEnabled = true;
             this.OSScrewS13.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.OSScrewS13.Items.AddRange(new object[] {
+            "R717",
+            "R22",
+            "R134A",
+            "R507A",
+            "R404A",
+            "R410A",
+            "R744",
+            "R290",
+            "R1270",
+            "R407C",
+            "R1234YF",
+            "R1234ZE",
+            "R448A",
+            "R407A",
+            "R407F",
+            "R449A",
+            "R450A",
+            "R513A"});
             this.OSScrewS13.Location = new System.Drawing.Point(162, 348);
             this.OSScrewS13.Name = "OSScrewS13";
             this.OSScrewS13.Size = new System.Drawing.Size(60, 20);
@@ -1303,7 +1322,6 @@ namespace CaltaNix.Models
             // menuType1Groupbox01
             // 
             this.menuType1Groupbox01.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.menuType1Groupbox01.Controls.Add(this.picBaseMap1);
             this.menuType1Groupbox01.Controls.Add(this.tableLayoutPanel2);
             this.menuType1Groupbox01.Controls.Add(this.tableLayoutPanel3);
             this.menuType1Groupbox01.Controls.Add(this.tbPanel112);
@@ -1368,6 +1386,7 @@ namespace CaltaNix.Models
             this.menuType1Groupbox01.Controls.Add(this.tbPanel103);
             this.menuType1Groupbox01.Controls.Add(this.tbPanel102);
             this.menuType1Groupbox01.Controls.Add(this.tbPanel101);
+            this.menuType1Groupbox01.Controls.Add(this.picBaseMap1);
             this.menuType1Groupbox01.Location = new System.Drawing.Point(-65, -21);
             this.menuType1Groupbox01.Name = "menuType1Groupbox01";
             this.menuType1Groupbox01.Size = new System.Drawing.Size(697, 569);
@@ -1421,6 +1440,7 @@ namespace CaltaNix.Models
             this.OSScrewS7Name.TabIndex = 61;
             this.OSScrewS7Name.Text = "带经济器";
             this.OSScrewS7Name.UseVisualStyleBackColor = true;
+            this.OSScrewS7Name.CheckedChanged += new System.EventHandler(this.OSScrewS7Name_CheckedChanged);
             // 
             // lblOutputFlag1
             // 
