@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -76,6 +77,40 @@ namespace CaltaNix.Tests
             Assert.False(handled('.'));
             Assert.False(handled('-'));
             Assert.False(handled('\b'));
+        }
+
+        // Moves the focus from the field, holding the given text, to another field, as a user
+        // leaves it. A timer closes each message box that opens, so the modal MessageBox does
+        // not block the run. Returns how many opened.
+        int MessagesOnLeave(TextBox field, string text)
+        {
+            field.Text = text;
+            field.Focus();
+            HashSet<Form> shown = new HashSet<Form>();
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                {
+                    shown.Add(open);
+                    open.Close();
+                }
+            };
+            closer.Start();
+            try { screen.OSScrewS4.Focus(); }
+            finally { closer.Dispose(); }
+            return shown.Count;
+        }
+
+        [Fact]
+        public void LeaveChecksWarnOutsideTheirRange()
+        {
+            Assert.Equal(0, MessagesOnLeave(screen.OSScrewS2, "2960"));
+            Assert.Equal(1, MessagesOnLeave(screen.OSScrewS2, "1799"));
+            Assert.True(screen.OSScrewS2.Focused);
+            Assert.Equal(1, MessagesOnLeave(screen.OSScrewS2, " "));
+            Assert.Equal(0, MessagesOnLeave(screen.OSScrewS3, "100"));
+            Assert.Equal(1, MessagesOnLeave(screen.OSScrewS3, "101"));
         }
     }
 }
