@@ -64,6 +64,9 @@ namespace CaltaNix.Tests
                     Assert.Equal(new List<Vector> { new Vector(1.5, 2), new Vector(3, 4) }, GlobalConst.getVector(reader, "SPTScrew", "en", "R22", "SPT1B"));
                     Assert.Null(GlobalConst.getVector(reader, "SPTScrew", "en", "ammonia", "SPT1B"));
                 });
+                // The file's decimal point is read the same under a decimal-comma culture.
+                InCulture("de-DE", () =>
+                    Assert.Equal(new Vector(1.5, 2), GlobalConst.getVector(new xmlFileReader(path), "SPTScrew", "en", "R22", "SPT1B")[0]));
             }
             finally { File.Delete(path); }
         }
@@ -101,6 +104,7 @@ namespace CaltaNix.Tests
                 Assert.Equal(1.5, GlobalConst.translateDouble("1.5"));
                 Assert.Equal("11.111,5", GlobalConst.checkDouble("11,111.5"));
                 Assert.Equal("1,5", GlobalConst.checkDouble("1.5"));
+                Assert.Equal("1.234,5", GlobalConst.checkDouble("1.234,5"));
                 Assert.Equal("Fail", GlobalConst.checkDouble("abc"));
             });
         }

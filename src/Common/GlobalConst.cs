@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows;
 using CaltaNix;
 
@@ -125,10 +126,9 @@ namespace CaltaNix.Common
                 {
                     string strTemp = tempSplit[i].Replace("(", "").Replace(")", "");
                     string[] xy = strTemp.Split(new char[] { ',' });
-                    // Each point is "(x,y)". Because float.Parse follows the current culture, a
-                    // decimal-comma culture splits "1,5" into two parts, and a malformed point
-                    // makes the method return null.
-                    vetcorarray.Add(new Vector(float.Parse(xy[0]), float.Parse(xy[1])));
+                    // Each point is "(x,y)", with "." as the decimal point in every culture. A
+                    // malformed point makes the method return null.
+                    vetcorarray.Add(new Vector(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture)));
 
                 }
                 return vetcorarray;
@@ -645,7 +645,7 @@ namespace CaltaNix.Common
                 {
                     sOutput = sInput.Replace(",", ".");
                 }
-                else if (iLength2 > 0) //111,111,111.0
+                else if (iLength1 == 0 && iLength2 > 0) //111,111,111.0
                 {
                     sOutput = sInput.Replace(".", ",");
                 }
