@@ -109,6 +109,8 @@ namespace CaltaNix.Tests
             Assert.Equal(1, MessagesOnLeave(screen.OSScrewS2, "1799"));
             Assert.True(screen.OSScrewS2.Focused);
             Assert.Equal(1, MessagesOnLeave(screen.OSScrewS2, " "));
+            // Put back in range, so that moving on to OSScrewS3 leaves it without a warning.
+            screen.OSScrewS2.Text = "2960";
             Assert.Equal(0, MessagesOnLeave(screen.OSScrewS3, "100"));
             Assert.Equal(1, MessagesOnLeave(screen.OSScrewS3, "101"));
         }

@@ -1661,7 +1661,10 @@ namespace CaltaNix.Models
         {
             int value;
             if (OSScrewS2.Text.Trim().Length == 0)
+            {
                 System.Windows.Forms.MessageBox.Show("必须输入数值，不能为空。请重新输入！");
+                OSScrewS2.Focus();
+            }
             else
             {
                 if (int.TryParse(OSScrewS2.Text.Trim(), out value) && value >= 1800 && value <= 4800)
@@ -1679,7 +1682,10 @@ namespace CaltaNix.Models
         {
             int value;
             if (OSScrewS3.Text.Trim().Length == 0)
+            {
                 System.Windows.Forms.MessageBox.Show("必须输入数值，不能为空。请重新输入！");
+                OSScrewS3.Focus();
+            }
             else
             {
                 if (int.TryParse(OSScrewS3.Text.Trim(), out value) && value >= 10 && value <= 100)
