@@ -115,7 +115,7 @@ namespace CaltaNix.Common
             // The dictionary indexer throws KeyNotFoundException if "limitarray" is missing. That
             // happens outside the try block, so this case is not turned into a null return.
             string limitarray = nodeAttrlist["limitarray"];
-            List<Vector> vetcorarray = new List<Vector>();
+            List<Vector> vectorarray = new List<Vector>();
             try
             {
                 string[] tempSplit = limitarray.Split(new char[] { ';' });
@@ -128,10 +128,10 @@ namespace CaltaNix.Common
                     string[] xy = strTemp.Split(new char[] { ',' });
                     // Each point is "(x,y)", with "." as the decimal point in every culture. A
                     // malformed point makes the method return null.
-                    vetcorarray.Add(new Vector(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture)));
+                    vectorarray.Add(new Vector(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture)));
 
                 }
-                return vetcorarray;
+                return vectorarray;
             }
             catch (Exception er)
             {
@@ -149,12 +149,12 @@ namespace CaltaNix.Common
             // 2. Any culture that rejects it returns 1.
             int iType = 1;
 
-            string s8 = "10.0,0";
+            string sProbe = "10.0,0";
 
             double value = 0.0;
             try
             {
-                value = Double.Parse(s8);
+                value = Double.Parse(sProbe);
                 iType = 2;
             }
             catch (Exception ex1)
@@ -241,7 +241,7 @@ namespace CaltaNix.Common
 
         public static string getUnitOption(int iUnitOption, string itype)
         {
-            string s13unit = "";
+            string sUnit = "";
 
             switch (itype)
             {
@@ -249,116 +249,116 @@ namespace CaltaNix.Common
                 case "0": //温度℃/℉
                     if (iUnitOption == 0)
                     {
-                        s13unit = "℃";
+                        sUnit = "℃";
                     }
                     else
                     {
-                        s13unit = "℉";
+                        sUnit = "℉";
                     }
                     break;
 
                 case "1": //压力bar/psi
                     if (iUnitOption == 0)
                     {
-                        s13unit = "bar";
+                        sUnit = "bar";
                     }
                     else
                     {
-                        s13unit = "psi";
+                        sUnit = "psi";
                     }
                     break;
 
                 case "2": //制冷能力KW/k Btu/h
                     if (iUnitOption == 0)
                     {
-                        s13unit = "KW";
+                        sUnit = "KW";
                     }
                     else
                     {
-                        s13unit = "k Btu/h";
+                        sUnit = "k Btu/h";
                     }
                     break;
 
                 case "3": //LPM/GPM
                     if (iUnitOption == 0)
                     {
-                        s13unit = "L/min";
+                        sUnit = "L/min";
                     }
                     else
                     {
-                        s13unit = "GPM";
+                        sUnit = "GPM";
                     }
                     break;
 
                 case "4": //风量m3/h/CFM
                     if (iUnitOption == 0)
                     {
-                        s13unit = "m3/h";
+                        sUnit = "m3/h";
                     }
                     else
                     {
-                        s13unit = "CFM";
+                        sUnit = "CFM";
                     }
                     break;
 
                 case "5": //压缩机排气量Kg/h/lb/h
                     if (iUnitOption == 0)
                     {
-                        s13unit = "kg/h";
+                        sUnit = "kg/h";
                     }
                     else
                     {
-                        s13unit = "IB/h";
+                        sUnit = "IB/h";
                     }
                     break;
 
                 case "6": //制冷剂密度Kg/m3/lb/gal
                     if (iUnitOption == 0)
                     {
-                        s13unit = "kg/m3";
+                        sUnit = "kg/m3";
                     }
                     else
                     {
-                        s13unit = "IB/gal";
+                        sUnit = "IB/gal";
                     }
                     break;
 
                 case "7": //比热J/kgK/Btu/lb ℉
                     if (iUnitOption == 0)
                     {
-                        s13unit = "J/kgK";
+                        sUnit = "J/kgK";
                     }
                     else
                     {
-                        s13unit = "Btu/Ib℉";
+                        sUnit = "Btu/Ib℉";
                     }
                     break;
 
                 case "8": //温度K
                     if (iUnitOption == 0)
                     {
-                        s13unit = "K";
+                        sUnit = "K";
                     }
                     else
                     {
-                        s13unit = "℉";
+                        sUnit = "℉";
                     }
                     break;
 
                 case "101": //压力bar/psi
                     if (iUnitOption == 0)
                     {
-                        s13unit = "barA";
+                        sUnit = "barA";
                     }
                     else
                     {
-                        s13unit = "psi";
+                        sUnit = "psi";
                     }
                     break;
 
             }
 
-            return s13unit;
+            return sUnit;
 
         }
 
