@@ -92,8 +92,6 @@ namespace CaltaNix.Common
         /// </summary>
         public static List<Vector> getVector(xmlFileReader xmlReader, string GlobalScrewType, string LanguageStatus, string s13name_new, string Proname, char s7)
         {
-            Dictionary<string, string> nodeAttrlist = new Dictionary<string, string>();
-            Dictionary<string, string> regAttrlist = new Dictionary<string, string>();
             string sproname;
             string ilogenable;
             if (GlobalScrewType == "SPTScrew")
@@ -111,7 +109,7 @@ namespace CaltaNix.Common
                 }
 
             }
-            nodeAttrlist = xmlReader.getnodeAttrList("/root/Products/" + GlobalScrewType + "/Product", Proname, "OperatingLimits", "LimitType", s13name_new, LanguageStatus, "Range");
+            Dictionary<string, string> nodeAttrlist = xmlReader.getnodeAttrList("/root/Products/" + GlobalScrewType + "/Product", Proname, "OperatingLimits", "LimitType", s13name_new, LanguageStatus, "Range");
             // The dictionary indexer throws KeyNotFoundException if "limitarray" is missing. That
             // happens outside the try block, so this case is not turned into a null return.
             string limitarray = nodeAttrlist["limitarray"];
@@ -217,11 +215,8 @@ namespace CaltaNix.Common
         {
             // Null or empty input throws a plain Exception with no message. translateToEurope
             // would return "0" for the same input instead.
-            Exception e = new Exception();
-            if (sInput == null || sInput.Length == 0) throw e;
-            double doubleout = double.Parse(translateToEurope(sInput));
-
-            return doubleout;
+            if (sInput == null || sInput.Length == 0) throw new Exception();
+            return double.Parse(translateToEurope(sInput));
         }
 
 
@@ -406,7 +401,7 @@ namespace CaltaNix.Common
                 case "1": //压力bar/psi
                     if (iUnitOption == 1) //
                     {
-                        dValue = (double)((double)value * 0.06894759833812714); //单位psi转bar
+                        dValue = value * 0.06894759833812714; //单位psi转bar
                     }
                     else
                     {
@@ -468,9 +463,7 @@ namespace CaltaNix.Common
                     }
                     else
                     {
-                        // Multiplying by 1 has no effect. This line divides by the lb/gal-to-kg/m3
-                        // factor.
-                        dValue = value * 1 / 119.8290023803711;
+                        dValue = value / 119.8290023803711;
                     }
                     break;
 
@@ -481,7 +474,7 @@ namespace CaltaNix.Common
                     }
                     else
                     {
-                        dValue = value * 1 / 4186.0;
+                        dValue = value / 4186.0;
                     }
                     break;
 
